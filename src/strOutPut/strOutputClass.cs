@@ -1,0 +1,58 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+
+namespace strOutPut
+{
+  /// <summary>
+  /// DataGridViewのデータをTSVファイルに出力する
+  /// </summary>
+  class strOutputClass
+  {
+    private StreamWriter stw;
+
+    /// <summary>
+    /// コンストラクタ
+    /// </summary>
+    public strOutputClass()
+    {
+    }
+
+    public uint strOutputWrite(DataGridView dgv, ref string strErrMessage)
+    {
+      string strOutText = "";
+      int i = 0;
+      int j;
+
+      // The first column is skipped; each later header is written followed by a tab.
+      foreach (DataGridViewColumn dgvc in dgv.Columns)
+      {
+        if (i != 0)
+        {
+          strOutText += dgvc.HeaderText + "\t";
+        }
+        i = 1;
+      }
+      // Drops the trailing tab. With fewer than two columns the text is empty and Remove throws.
+      strOutText = strOutText.Remove(strOutText.Length - 1);
+      stw.WriteLine(strOutText);
+
+      foreach (DataGridViewRow dgvr in dgv.Rows)
+      {
+        strOutText = "";
+        i = 0;
+        for (j = 0; j < dgvr.Cells.Count; j++)
+        {
+          if (i != 0)
+          {
+            strOutText = strOutText.Replace("\0", "");
+            strOutText += dgvr.Cells[j].Value + "\t";
+          }
+          i = 1;
+        }
+        stw.WriteLine(strOutText);
+      }
+      return 0;
+    }
+  }
+}
