@@ -7,6 +7,7 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
+using System.Xml;
 
 namespace StrChange
 {
@@ -43,6 +44,85 @@ namespace StrChange
             {
                 e.Effect = DragDropEffects.None;
             }
+        }
+
+        /// <summary>
+        /// ドラッグアンドドロップ(ドロップ時)
+        /// </summary>
+        void HashTabPage_DragDrop(object sender, DragEventArgs e)
+        {
+            StartARG sa = new StartARG();
+            DataTable dt = new DataTable();
+
+            //グリッドのDataPropertyNameに合わせて列を作成
+            dt.Columns.Add("FileName");
+            dt.Columns.Add("FileSize");
+            dt.Columns.Add("MD5");
+            dt.Columns.Add("SHA1");
+            dt.Columns.Add("SHA256");
+            dt.Columns.Add("SHA384");
+            dt.Columns.Add("SHA512");
+
+            sa.FileNameArray = (string[])e.Data.GetData(DataFormats.FileDrop);
+            sa.DT = dt;
+            sa.Kind = HASHKindFunc();
+
+            //ハッシュ計算スレッド開始
+            BackgroundWorkerHASH.RunWorkerAsync(sa);
+        }
+
+        /// <summary>
+        /// 計算するハッシュの種類をoption.xmlから取得
+        /// </summary>
+        /// <returns>HASHCalcFuncに渡す種類</returns>
+        uint HASHKindFunc()
+        {
+            string[] HashNameArray = { "MD5", "SHA1", "SHA256", "SHA384", "SHA512" };
+            string strXMLPath = System.Windows.Forms.Application.StartupPath + "\\option.xml";
+            XmlDocument xtd;
+            uint kind = 0;
+
+            //XMLファイルがない場合は、全て計算
+            if (!File.Exists(strXMLPath))
+            {
+                return 0xFFFFF;
+            }
+
+            xtd = new XmlDocument();
+            xtd.Load(strXMLPath);
+            //MD5は0xF、SHA1は0xF0…SHA512は0xF0000
+            for (int i = 0; i < HashNameArray.Length; i++)
+            {
+                if (xtd.SelectNodes("/HASH/" + HashNameArray[i])[0].InnerText == "True")
+                {
+                    kind |= (uint)0xF << (i * 4);
+                }
+            }
+            return kind;
+        }
+
+        /// <summary>
+        /// ハッシュ計算スレッド
+        /// </summary>
+        void BackgroundWorkerHASH_DoWork(object sender, DoWorkEventArgs e)
+        {
+            StartARG sa = (StartARG)e.Argument;
+            EndARG ea = new EndARG();
+
+            ea.DT = sa.DT;
+            ea.Time = HASHCalcFunc(sa.FileNameArray, sa.DT, sa.Kind);
+            e.Result = ea;
+        }
+
+        /// <summary>
+        /// ハッシュ計算スレッド終了時
+        /// </summary>
+        void BackgroundWorkerHASH_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            EndARG ea = (EndARG)e.Result;
+
+            HASHDataGridView.DataSource = ea.DT;
+            TimeLabel.Text = "処理時間：" + ea.Time + "ms";
         }
 
         /// <summary>
@@ -162,9 +242,7 @@ namespace StrChange
                         // The line break is put in and then stripped again before the value is
                         // stored, so the table always gets the plain 96-character hex digest.
                         strOut = strOut.Substring(0, 48) + "\r\n" + strOut.Substring(48);
-                        // The SHA-384 step uses the same 300 numerator as SHA-256, so these two
-                        // digests report the same percentage.
-                        iBackProgress = 300 / (iCount * 5) + iFor * 100 / iCount;
+                        iBackProgress = 400 / (iCount * 5) + iFor * 100 / iCount;
                         BackgroundWorkerHASH.ReportProgress(iBackProgress);
 
                         HashValueArray.Add(strOut.Replace("\r\n", "")); //見やすいように改行コードを挿入していただけなので除去
@@ -182,9 +260,8 @@ namespace StrChange
                         strOut = BitConverter.ToString(bOut);
                         strOut = strOut.Replace("-", "");
                         strOut = strOut.Substring(0, 64) + "\r\n" + strOut.Substring(64);
-                        // With 1 file this gives 400/5 + 0 = 80, so the bar never reaches 100 from
-                        // inside this method.
-                        iBackProgress = 400 / (iCount * 5) + iFor * 100 / iCount;
+                        // With 1 file this gives 500/5 + 0 = 100.
+                        iBackProgress = 500 / (iCount * 5) + iFor * 100 / iCount;
                         BackgroundWorkerHASH.ReportProgress(iBackProgress);
 
                         HashValueArray.Add(strOut.Replace("\r\n", "")); //見やすいように改行コードを挿入していただけなので除去

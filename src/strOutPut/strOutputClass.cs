@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Text;
 using System.Windows.Forms;
 
 namespace strOutPut
@@ -16,6 +17,36 @@ namespace strOutPut
     /// </summary>
     public strOutputClass()
     {
+    }
+
+    /// <summary>
+    /// 出力先フォルダにHASH.tsvを開いて出力する
+    /// </summary>
+    /// <param name="strOutPutBasePath">出力先フォルダ</param>
+    /// <param name="enc">エンコーディング形式</param>
+    /// <param name="dgv">出力するDataGridView</param>
+    /// <param name="strErrMessage">エラー内容</param>
+    /// <returns>成功時は0</returns>
+    public uint strOutputBase(string strOutPutBasePath, Encoding enc, DataGridView dgv, ref string strErrMessage)
+    {
+      try
+      {
+        stw = new StreamWriter(Path.Combine(strOutPutBasePath, "HASH.tsv"), false, enc);
+        strOutputWrite(dgv, ref strErrMessage);
+        return 0;
+      }
+      catch (Exception ex)
+      {
+        strErrMessage = ex.Message;
+        return 1;
+      }
+      finally
+      {
+        if (stw != null)
+        {
+          stw.Close();
+        }
+      }
     }
 
     public uint strOutputWrite(DataGridView dgv, ref string strErrMessage)
