@@ -1,5 +1,5 @@
 using System;
-using System.ComponentModel;
+using System.Data;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -41,8 +41,8 @@ namespace StrChange.Tests
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
         }
 
-        /// <summary>Drops the paths on the window and pumps messages until the worker has finished.</summary>
-        public static void Drop(Form1 form, params string[] paths)
+        /// <summary>Drops the paths on the window, pumps messages until the worker has finished and returns the grid's table.</summary>
+        public static DataTable Drop(Form1 form, params string[] paths)
         {
             DragEventArgs e = new DragEventArgs(new DataObject(DataFormats.FileDrop, paths), 0, 0, 0, DragDropEffects.All, DragDropEffects.All);
             typeof(Control).GetMethod("OnDragDrop", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { e });
@@ -53,6 +53,7 @@ namespace StrChange.Tests
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
+            return (DataTable)Get<DataGridView>(form, "HASHDataGridView").DataSource;
         }
 
         /// <summary>A new empty folder under the system's temporary folder.</summary>

@@ -14,9 +14,8 @@ namespace StrChange.Tests
             string folder = Forms.NewFolder();
             using (Form1 form = Forms.OpenMain())
             {
-                Forms.Drop(form, Forms.NewFile(folder, "abc.txt", "abc"), Forms.NewFile(folder, "empty.txt", ""));
+                DataTable dt = Forms.Drop(form, Forms.NewFile(folder, "abc.txt", "abc"), Forms.NewFile(folder, "empty.txt", ""));
 
-                DataTable dt = (DataTable)Forms.Get<DataGridView>(form, "HASHDataGridView").DataSource;
                 Assert.Equal(2, dt.Rows.Count);
                 Assert.Equal(new object[] { "abc.txt", "3 バイト", Forms.AbcMD5, Forms.AbcSHA1, Forms.AbcSHA256, Forms.AbcSHA384, Forms.AbcSHA512 }, dt.Rows[0].ItemArray);
                 Assert.Equal("empty.txt", dt.Rows[1]["FileName"]);
@@ -34,9 +33,8 @@ namespace StrChange.Tests
             string folder = Forms.NewFolder();
             using (Form1 form = Forms.OpenMain())
             {
-                Forms.Drop(form, Forms.NewFile(folder, "abc.txt", "abc"));
+                DataRow row = Forms.Drop(form, Forms.NewFile(folder, "abc.txt", "abc")).Rows[0];
 
-                DataRow row = ((DataTable)Forms.Get<DataGridView>(form, "HASHDataGridView").DataSource).Rows[0];
                 Assert.Equal(Forms.AbcMD5, row["MD5"]);
                 Assert.Equal("なし", row["SHA1"]);
                 Assert.Equal(Forms.AbcSHA256, row["SHA256"]);
@@ -51,9 +49,8 @@ namespace StrChange.Tests
             string folder = Forms.NewFolder();
             using (Form1 form = Forms.OpenMain())
             {
-                Forms.Drop(form, Forms.NewFile(folder, "a.txt", "a"), Forms.NewFolder(), Forms.NewFile(folder, "b.txt", "b"));
+                DataTable dt = Forms.Drop(form, Forms.NewFile(folder, "a.txt", "a"), Forms.NewFolder(), Forms.NewFile(folder, "b.txt", "b"));
 
-                DataTable dt = (DataTable)Forms.Get<DataGridView>(form, "HASHDataGridView").DataSource;
                 Assert.Single(dt.Rows);
                 Assert.Equal("a.txt", dt.Rows[0]["FileName"]);
             }
