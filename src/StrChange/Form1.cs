@@ -286,8 +286,7 @@ namespace StrChange
                     // positions 0..4.
                     HashValueArray.Clear(); //リストをクリア
                     iFor++; //カウンタアップ
-                    // fIn is closed only on the success path. If an exception is thrown, the catch
-                    // below does not close it.
+                    // fIn is closed here on the success path and in the catch below on an error.
                     fIn.Close();    //ファイルクローズ
                 }
                 //ストップウォッチ終了
@@ -304,6 +303,10 @@ namespace StrChange
             {
                 // Any failure shows a message box and returns 0, so a result of 0 ms cannot be
                 // told apart from a failure. Rows added before the error stay in dt.
+                if (fIn != null)
+                {
+                    fIn.Close();    //ファイルクローズ
+                }
                 MessageBox.Show("エラー" + MyEx.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return 0;
             }

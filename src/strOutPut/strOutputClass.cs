@@ -76,11 +76,12 @@ namespace strOutPut
         {
           if (i != 0)
           {
-            strOutText = strOutText.Replace("\0", "");
             strOutText += dgvr.Cells[j].Value + "\t";
           }
           i = 1;
         }
+        strOutText = strOutText.Replace("\0", "");
+        strOutText = strOutText.Remove(strOutText.Length - 1);
         stw.WriteLine(strOutText);
       }
       return 0;
