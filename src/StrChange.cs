@@ -32,8 +32,8 @@ public enum enumSelectChange
 }
 
 /// <summary>
-/// Values are fixed from 0 to 8; the names stand as they are and say nothing more of which encoding
-/// each one selects.
+/// Values are fixed from 0 to 8 in the order of the encoding lists; Form1.SelectEncodingFunc maps
+/// each one to its encoding.
 /// </summary>
 public enum enumSelectEnc
 {

@@ -386,44 +386,44 @@ namespace StrChange
             //変数宣言
             string strReturn = null;
 
-            // These case numbers must match the item order in SourceComboBox1 and SourceComboBox2.
-            // An index outside 0..8 matches no case and returns null.
-            switch (iSelectEnc)
+            // The enumSelectEnc values must match the item order in SourceComboBox1 and
+            // SourceComboBox2. An index outside 0..8 matches no case and returns null.
+            switch ((enumSelectEnc)iSelectEnc)
             {
-                case 0://Unicode(UTF-16)
+                case enumSelectEnc.EncUnicode://Unicode(UTF-16)
                     Encoding EncUnicode = Encoding.Unicode;         //Unicode(UTF-16)
                     strReturn = ChangeFunc(strInput, iSelectChangType, EncUnicode);
                     break;
-                case 1://UTF-8
+                case enumSelectEnc.EncUTF_8://UTF-8
                     Encoding EncUTF8 = Encoding.UTF8;               //UTF-8
                     strReturn = ChangeFunc(strInput, iSelectChangType, EncUTF8);
                     break;
-                case 2://Shift-JIS
+                case enumSelectEnc.EncShift_Jis://Shift-JIS
                     Encoding EncGetEncoding932 = Encoding.GetEncoding(932);       //Shift-JIS
                     strReturn = ChangeFunc(strInput, iSelectChangType, EncGetEncoding932);
                     break;
-                case 3://EUC
+                case enumSelectEnc.EncEUC://EUC
                     Encoding EncGetEncoding51932 = Encoding.GetEncoding(51932);   //EUC
                     strReturn = ChangeFunc(strInput, iSelectChangType, EncGetEncoding51932);
                     break;
                 // Code page 50220 is used for the list entry labelled iso-2002-jp.
-                case 4://iso-2002-jp
+                case enumSelectEnc.EncISO_2002://iso-2002-jp
                     Encoding EncGetEncoding50220 = Encoding.GetEncoding(50220);  //iso-2002-jp
                     strReturn = ChangeFunc(strInput, iSelectChangType, EncGetEncoding50220);
                     break;
-                case 5://UTF-7
+                case enumSelectEnc.EncUTF_7://UTF-7
                     Encoding EncGetEncodingutf7 = Encoding.GetEncoding("utf-7"); //UTF-7
                     strReturn = ChangeFunc(strInput, iSelectChangType, EncGetEncodingutf7);
                     break;
-                case 6://UTF-32
+                case enumSelectEnc.EncUTF_32://UTF-32
                     Encoding EncGetEncodingutf32 = Encoding.GetEncoding("utf-32"); //UTF-32
                     strReturn = ChangeFunc(strInput, iSelectChangType, EncGetEncodingutf32);
                     break;
-                case 7://UTF-32(Big-Endian)
+                case enumSelectEnc.EncUTF_32BE://UTF-32(Big-Endian)
                     Encoding EncGetEncodingutf32BE = Encoding.GetEncoding("utf-32BE"); //UTF-32(Big-Endian)
                     strReturn = ChangeFunc(strInput, iSelectChangType, EncGetEncodingutf32BE);
                     break;
-                case 8://Unicode (Big-Endian)
+                case enumSelectEnc.EncUTF_FFFE://Unicode (Big-Endian)
                     Encoding EncGetEncodingunicodeFFFE = Encoding.GetEncoding("unicodeFFFE"); //Unicode(Big-Endian)
                     strReturn = ChangeFunc(strInput, iSelectChangType, EncGetEncodingunicodeFFFE);
                     break;               
@@ -449,18 +449,18 @@ namespace StrChange
             SHA384 sha384 = new SHA384Managed();
             SHA512 sha512 = new SHA512Managed();
 
-            // These case numbers must match the item order in comboBox1 and comboBox2. Any other
-            // index returns null.
-            switch (ichangeType)
+            // The enumSelectChange values must match the item order in comboBox1 and comboBox2. Any
+            // other index returns null.
+            switch ((enumSelectChange)ichangeType)
             {
                 //Base64に変換
-                case 0:
+                case enumSelectChange.ChangeToBase64:
                     bInput = Enc.GetBytes(strInput);
                     strReturn = Convert.ToBase64String(bInput);
                     break;
 
                 //Base64から変換
-                case 1:
+                case enumSelectChange.ChangeFromBase64:
                     try
                     { 
                         bInput = Convert.FromBase64String(strInput);
@@ -479,7 +479,7 @@ namespace StrChange
                     break;
 
                 //バイナリ表示
-                case 2:
+                case enumSelectChange.ChangeTo16:
                     bInput = Enc.GetBytes(strInput);
                     // The hex dump is uppercase with no separators. For example, "A" in UTF-16
                     // gives "4100".
@@ -487,7 +487,7 @@ namespace StrChange
                     break;
 
                 //MD5ハッシュ値生成
-                case 3:
+                case enumSelectChange.ChangeToMD5:
                     bInput = Enc.GetBytes(strInput);
                     // Only the hash input depends on Enc, so the same text gives different digests
                     // under different encodings.
@@ -495,38 +495,38 @@ namespace StrChange
                     break;
 
                 //SHA-1ハッシュ値生成
-                case 4:
+                case enumSelectChange.ChangeToSha1:
                     bInput = Enc.GetBytes(strInput);
                     strReturn = BitConverter.ToString(sha1.ComputeHash(bInput)).Replace("-", "");
                     break;
 
                 //SHA-256ハッシュ値生成
-                case 5:
+                case enumSelectChange.ChangeToSha256:
                     bInput = Enc.GetBytes(strInput);
                     strReturn = BitConverter.ToString(sha256.ComputeHash(bInput)).Replace("-", "");
                     break;
 
                 //SHA-384ハッシュ値生成
-                case 6:
+                case enumSelectChange.ChangeToSha384:
                     bInput = Enc.GetBytes(strInput);
                     strReturn = BitConverter.ToString(sha384.ComputeHash(bInput)).Replace("-", "");
                     break;
 
                 //SHA-512ハッシュ値生成
-                case 7:
+                case enumSelectChange.ChangeToSha512:
                     bInput = Enc.GetBytes(strInput);
                     strReturn = BitConverter.ToString(sha512.ComputeHash(bInput)).Replace("-", "");
                     break;
 
                 //Urlエンコード
-                case 8:
+                case enumSelectChange.ChangeToURLEnc:
                     // The URL cases ignore Enc completely. HttpUtility uses its own default
                     // encoding, UTF-8.
                     strReturn = System.Web.HttpUtility.UrlEncode(strInput);
                     break;
 
                 //Urlデコード
-                case 9:
+                case enumSelectChange.ChangeToURLDec:
                     strReturn = System.Web.HttpUtility.UrlDecode(strInput);
                     break;
             }
