@@ -293,11 +293,8 @@ namespace StrChange
                 sw.Stop();
 
                 //処理時間
-                TimeSpan ts = sw.Elapsed;
                 // The elapsed time covers only the hashing loop, in milliseconds.
-                long time = sw.ElapsedMilliseconds;
-
-                return time;
+                return sw.ElapsedMilliseconds;
             }
             catch (Exception MyEx)
             {
@@ -391,41 +388,32 @@ namespace StrChange
             switch ((enumSelectEnc)iSelectEnc)
             {
                 case enumSelectEnc.EncUnicode://Unicode(UTF-16)
-                    Encoding EncUnicode = Encoding.Unicode;         //Unicode(UTF-16)
-                    strReturn = ChangeFunc(strInput, iSelectChangType, EncUnicode);
+                    strReturn = ChangeFunc(strInput, iSelectChangType, Encoding.Unicode);
                     break;
                 case enumSelectEnc.EncUTF_8://UTF-8
-                    Encoding EncUTF8 = Encoding.UTF8;               //UTF-8
-                    strReturn = ChangeFunc(strInput, iSelectChangType, EncUTF8);
+                    strReturn = ChangeFunc(strInput, iSelectChangType, Encoding.UTF8);
                     break;
                 case enumSelectEnc.EncShift_Jis://Shift-JIS
-                    Encoding EncGetEncoding932 = Encoding.GetEncoding(932);       //Shift-JIS
-                    strReturn = ChangeFunc(strInput, iSelectChangType, EncGetEncoding932);
+                    strReturn = ChangeFunc(strInput, iSelectChangType, Encoding.GetEncoding(932));
                     break;
                 case enumSelectEnc.EncEUC://EUC
-                    Encoding EncGetEncoding51932 = Encoding.GetEncoding(51932);   //EUC
-                    strReturn = ChangeFunc(strInput, iSelectChangType, EncGetEncoding51932);
+                    strReturn = ChangeFunc(strInput, iSelectChangType, Encoding.GetEncoding(51932));
                     break;
                 // Code page 50220 is used for the list entry labelled iso-2002-jp.
                 case enumSelectEnc.EncISO_2002://iso-2002-jp
-                    Encoding EncGetEncoding50220 = Encoding.GetEncoding(50220);  //iso-2002-jp
-                    strReturn = ChangeFunc(strInput, iSelectChangType, EncGetEncoding50220);
+                    strReturn = ChangeFunc(strInput, iSelectChangType, Encoding.GetEncoding(50220));
                     break;
                 case enumSelectEnc.EncUTF_7://UTF-7
-                    Encoding EncGetEncodingutf7 = Encoding.GetEncoding("utf-7"); //UTF-7
-                    strReturn = ChangeFunc(strInput, iSelectChangType, EncGetEncodingutf7);
+                    strReturn = ChangeFunc(strInput, iSelectChangType, Encoding.GetEncoding("utf-7"));
                     break;
                 case enumSelectEnc.EncUTF_32://UTF-32
-                    Encoding EncGetEncodingutf32 = Encoding.GetEncoding("utf-32"); //UTF-32
-                    strReturn = ChangeFunc(strInput, iSelectChangType, EncGetEncodingutf32);
+                    strReturn = ChangeFunc(strInput, iSelectChangType, Encoding.GetEncoding("utf-32"));
                     break;
                 case enumSelectEnc.EncUTF_32BE://UTF-32(Big-Endian)
-                    Encoding EncGetEncodingutf32BE = Encoding.GetEncoding("utf-32BE"); //UTF-32(Big-Endian)
-                    strReturn = ChangeFunc(strInput, iSelectChangType, EncGetEncodingutf32BE);
+                    strReturn = ChangeFunc(strInput, iSelectChangType, Encoding.GetEncoding("utf-32BE"));
                     break;
                 case enumSelectEnc.EncUTF_FFFE://Unicode (Big-Endian)
-                    Encoding EncGetEncodingunicodeFFFE = Encoding.GetEncoding("unicodeFFFE"); //Unicode(Big-Endian)
-                    strReturn = ChangeFunc(strInput, iSelectChangType, EncGetEncodingunicodeFFFE);
+                    strReturn = ChangeFunc(strInput, iSelectChangType, Encoding.GetEncoding("unicodeFFFE"));
                     break;               
             }
             return strReturn;
