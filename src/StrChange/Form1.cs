@@ -142,7 +142,7 @@ namespace StrChange
             int iBackProgress = 1;
             int iFor = 0;
             Stopwatch sw = new Stopwatch();
-            FileAttributes arrayFileDirectory;
+            FileAttributes attrFileDirectory;
 
             MD5CryptoServiceProvider md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
             SHA1 sha1 = new SHA1CryptoServiceProvider();
@@ -162,10 +162,10 @@ namespace StrChange
                 foreach (string strFileDir in FileNameArray)
                 {
                     //フォルダが選択された場合は、ループを抜ける
-                    arrayFileDirectory = File.GetAttributes(strFileDir);
+                    attrFileDirectory = File.GetAttributes(strFileDir);
                     // A dropped folder ends the loop rather than skipping one entry, so every path
                     // after it in the array gets no row.
-                    if ((arrayFileDirectory & FileAttributes.Directory) == System.IO.FileAttributes.Directory)
+                    if ((attrFileDirectory & FileAttributes.Directory) == FileAttributes.Directory)
                     {
                         break;
                     }
@@ -181,7 +181,7 @@ namespace StrChange
                         // Progress is a whole percent: this file's base (iFor*100/iCount) plus a
                         // step of N*100/(iCount*5) for the Nth digest. Example with 2 files on the
                         // second file: 100/10 + 1*100/2 = 10 + 50 = 60. Integer division makes the
-                        // step 0 once iCount exceeds 100.
+                        // Nth step 0 once iCount exceeds 20*N.
                         iBackProgress = 100 / (iCount * 5) + iFor * 100 / iCount;
                         BackgroundWorkerHASH.ReportProgress(iBackProgress);
 

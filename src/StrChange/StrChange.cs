@@ -5,12 +5,10 @@ namespace StrChange
 {
   /// <summary>
   /// スレッド用の構造体
+  /// Carries file names, a table and a kind value as one thread argument.
   /// </summary>
   public struct StartARG
   {
-    /// <summary>
-    /// Carries file names, a table and a kind value as one thread argument.
-    /// </summary>
     public string[] FileNameArray
     {
       get { return this.fileNameArray; }
