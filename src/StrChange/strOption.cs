@@ -29,7 +29,7 @@ namespace StrChange
       try
       {
         //XMLファイルがあるか？
-        if (!System.IO.File.Exists(@strXMLPath))
+        if (!System.IO.File.Exists(strXMLPath))
         {
           settings = new XmlWriterSettings();
           settings.Encoding = System.Text.Encoding.UTF8;
@@ -62,7 +62,7 @@ namespace StrChange
         }
 
         xtd = new XmlDocument();
-        xtd.Load(@strXMLPath);
+        xtd.Load(strXMLPath);
         ietNodeList = xtd.SelectNodes("/HASH/MD5");
         // Only the exact text "True" checks the box; "true" or any other text unchecks it. A
         // missing element makes this throw.
